@@ -47,14 +47,18 @@ namespace RingWorld
 
         public static int start_ms;
 
-        public static Random rand = new Random((DateTime.Now.Millisecond + 1) * start_ms);
+        public static Random rand;
 
         public static void sound(int num)
         {
+            if (TADA == num)
+                System.Media.SystemSounds.Asterisk.Play();
         }
 
         public static void init1()
         {
+            rand = new Random((DateTime.Now.Millisecond + 1) * start_ms);
+
             // Every size has to stay between MIN_SIZE and MAX_SIZE. The neighbour lookups wrap at
             // size[d], and the arrays are only MAX_SIZE long in each dimension.
             size[0] = MIN_SIZE;

@@ -1,0 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyTitle("RingWorld")]
+[assembly: InternalsVisibleTo("RingWorld.Tests")]
