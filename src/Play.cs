@@ -592,12 +592,12 @@ namespace RingWorld
       }
 
       /// <summary>
-      /// The wall bit of a side: for dimension dim the negative side is 1 &lt;&lt; (2 * dim) and the
-      /// positive side is twice that.
+      /// Tells whether location c has a wall on its side along dim. For dimension dim the wall bit
+      /// of the negative side is 1 &lt;&lt; (2 * dim) and that of the positive side is twice that.
       /// </summary>
-      private static int wall_bit( int dim, bool neg )
+      private static bool has_wall( int[] c, int dim, bool neg )
       {
-         return ( neg ? 1 : 2 ) << ( 2 * dim );
+         return 0 != ( Data.wall[c[0], c[1], c[2], c[3]] & ( ( neg ? 1 : 2 ) << ( 2 * dim ) ) );
       }
 
       /// <summary>
@@ -624,8 +624,7 @@ namespace RingWorld
             Data.calc_pnext2_neg( dim );
          else
             Data.calc_pnext2_pos( dim );
-         return ( 0 == ( Data.wall[p1[0], p1[1], p1[2], p1[3]] & wall_bit( dim, neg ) ) )
-            && ( Data.EMPTY == Data.thing[p2[0], p2[1], p2[2], p2[3]] );
+         return !has_wall( p1, dim, neg ) && ( Data.EMPTY == Data.thing[p2[0], p2[1], p2[2], p2[3]] );
       }
 
       /// <summary>
@@ -639,7 +638,7 @@ namespace RingWorld
 
          pb.Image = null;
          pb.BackColor = Color.White;
-         if ( 0 != ( Data.wall[p[0], p[1], p[2], p[3]] & wall_bit( dim, neg ) ) )
+         if ( has_wall( p, dim, neg ) )
          {
             pb.BackColor = Color.Gray;
             return;
@@ -689,7 +688,7 @@ namespace RingWorld
          int[] p2 = Data.pnext2;
 
          show_msg( "", Color.LightSkyBlue );
-         if ( 0 != ( Data.wall[p[0], p[1], p[2], p[3]] & wall_bit( dim, neg ) ) )
+         if ( has_wall( p, dim, neg ) )
          {
             show_msg( "A wall is in the way.", Color.LightSkyBlue );
             return;
