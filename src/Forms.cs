@@ -157,7 +157,9 @@ namespace RingWorld
 
         private void RingWorld_About_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Any other way of leaving also returns to the parameters dialog.
+            // Any other way of leaving also returns to the parameters dialog. The close is cancelled
+            // so the instance kept in Data.form_about is not disposed.
+            e.Cancel = true;
             this.Hide();
             Data.form_param.Show();
         }

@@ -183,6 +183,7 @@ namespace RingWorld
             this.MinimizeBox = false;
             this.Name = "Help";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Closing += new System.ComponentModel.CancelEventHandler(this.RingWorld_Help_Closing);
             this.Text = "RingWorld - Move Help";
             ((System.ComponentModel.ISupportInitialize)(this.pb_white)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_blue_sphere)).EndInit();

@@ -16,5 +16,12 @@ namespace RingWorld
             // Hidden, not closed, so this instance stays undisposed and usable.
             Hide();
         }
+
+        private void RingWorld_Help_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // A system close is taken as Close, so this instance is hidden, not disposed.
+            e.Cancel = true;
+            btn_close_Click(sender, e);
+        }
     }
 }

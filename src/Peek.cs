@@ -525,7 +525,9 @@ namespace RingWorld
 
       private void RingWorld_Peek_Closing( object sender, System.ComponentModel.CancelEventArgs e )
       {
-         Data.form_peek_state = 2;
+         // A system close is taken as Close: the form is hidden, not disposed, and so is its help.
+         e.Cancel = true;
+         this.btn_close_Click( sender, e );
       }
 
       public void peek_show()

@@ -106,6 +106,7 @@ namespace RingWorld
             this.Name = "PeekHelp";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "RingWorld - Peek Help";
+            this.Closing += new System.ComponentModel.CancelEventHandler(this.RingWorld_PeekHelp_Closing);
             this.ResumeLayout(false);
         }
 

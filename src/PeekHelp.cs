@@ -16,5 +16,12 @@ namespace RingWorld
             // Hide rather than Close, so the form is not disposed.
             Hide();
         }
+
+        private void RingWorld_PeekHelp_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // A system close is taken as Close, so this instance is hidden, not disposed.
+            e.Cancel = true;
+            btn_close_Click(sender, e);
+        }
     }
 }

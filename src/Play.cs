@@ -576,6 +576,7 @@ namespace RingWorld
          this.Name = "Play";
          this.StartPosition = FormStartPosition.Manual;
          this.Text = "RingWorld - Play";
+         this.Closing += new System.ComponentModel.CancelEventHandler( this.RingWorld_Play_Closing );
          this.gb_move.ResumeLayout( false );
          this.gb_move.PerformLayout();
          this.gb_game.ResumeLayout( false );
@@ -799,6 +800,13 @@ namespace RingWorld
          }
          Data.form_param.Location = lastLocation;
          Data.form_param.Show();
+      }
+
+      private void RingWorld_Play_Closing( object sender, System.ComponentModel.CancelEventArgs e )
+      {
+         // A system close is taken as Back, so this reused form is hidden, not disposed.
+         e.Cancel = true;
+         this.btn_back_Click( sender, e );
       }
 
       private void btn_exit_Click( object sender, System.EventArgs e )

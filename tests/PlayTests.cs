@@ -236,6 +236,18 @@ namespace RingWorld.Tests
             Click(Data.form_peek, "btn_close");
             Assert.IsFalse(help.Visible);
             Assert.AreEqual(2, Data.form_peek_help_state);
+
+            Click(play, "btn_peek");
+            Click(Data.form_peek, "pb_help");
+            help.Close();
+            Assert.AreEqual(2, Data.form_peek_help_state);
+            Click(Data.form_peek, "pb_help");
+            Assert.IsTrue(help.Visible);
+            Data.form_peek.Close();
+            Assert.IsFalse(help.Visible);
+            Assert.AreEqual(2, Data.form_peek_state);
+            Click(play, "btn_peek");
+            Assert.IsTrue(Data.form_peek.Visible);
         }
 
         [Test]
@@ -271,6 +283,11 @@ namespace RingWorld.Tests
             Assert.AreEqual("", play.lbl_msg.Text);
             Assert.AreEqual(Color.LightSkyBlue, play.lbl_msg.BackColor);
             Assert.AreEqual(Data.pos_start[0].ToString(), play.tb_w.Text);
+
+            play.Close();
+            Assert.IsTrue(Data.form_param.Visible);
+            Click(Data.form_param, "btn_move");
+            Assert.IsTrue(play.Visible);
         }
     }
 }

@@ -116,6 +116,12 @@ namespace RingWorld.Tests
             Click(Data.form_about, "btn_back");
             Assert.IsFalse(Data.form_about.Visible);
             Assert.IsTrue(param.Visible);
+
+            Click(param, "btn_about");
+            Data.form_about.Close();
+            Assert.IsTrue(param.Visible);
+            Click(param, "btn_about");
+            Assert.IsTrue(Data.form_about.Visible);
         }
 
         [Test]
@@ -132,6 +138,11 @@ namespace RingWorld.Tests
             Assert.AreEqual(2, Data.form_help_state);
             Click(param, "btn_help");
             Assert.AreSame(help, Data.form_help);
+            Assert.IsTrue(help.Visible);
+
+            help.Close();
+            Assert.AreEqual(2, Data.form_help_state);
+            Click(param, "btn_help");
             Assert.IsTrue(help.Visible);
         }
 
