@@ -665,7 +665,7 @@ namespace RingWorld
             Data.form_play.lbl_obs_v.Text = Data.obstacles.ToString();
 
             // Force next direction to be same as initial pos - invalid direction
-            for (i = 0; i < 4; i++)
+            for (i = 0; i < Data.NUM_DIM; i++)
                Data.pnext1[i] = Data.pos[i];
 
             // Called only once the new position and pnext1 are both in place for this game.
@@ -685,7 +685,7 @@ namespace RingWorld
             if (--Data.obstacles < 0)
             {
                 Data.obstacles = 0;  // negatives are invalid
-                Error.error("The minimum Obstacles value is 0", "Obstacles", true);
+                Error.error("The minimum Obstacles value is 0", "Obstacles", Error.INFO);
             }
             tb_obstacles.Text = Data.obstacles.ToString();
         }
@@ -693,10 +693,10 @@ namespace RingWorld
         private void b_obstacles_pos_Click(object sender, System.EventArgs e)
         {
             // The message is built after clamping, so it always reports the limit in force.
-            if (++Data.obstacles > 7)
+            if (++Data.obstacles > Data.MAX_OBSTACLES)
             {
-                Data.obstacles = 7;
-                Error.error("The maximum Obstacles value is " + Data.obstacles.ToString(), "Obstacles", true);
+                Data.obstacles = Data.MAX_OBSTACLES;
+                Error.error("The maximum Obstacles value is " + Data.obstacles.ToString(), "Obstacles", Error.INFO);
             }
             tb_obstacles.Text = Data.obstacles.ToString();
         }
@@ -706,19 +706,18 @@ namespace RingWorld
             if (--Data.num_walls < 0)
             {
                 Data.num_walls = 0;  // negatives are invalid
-                Error.error("The minimum number of Walls is 0", "Walls", true);
+                Error.error("The minimum number of Walls is 0", "Walls", Error.INFO);
             }
             tb_walls.Text = Data.num_walls.ToString();
         }
 
         private void b_walls_pos_Click(object sender, System.EventArgs e)
         {
-            // Walls range 0..8. The 8 in the message is a separate literal and must change with
-            // the limit.
-            if (++Data.num_walls > 8)
+            // Walls range 0..8.
+            if (++Data.num_walls > Data.MAX_WALLS)
             {
-                Data.num_walls = 8;
-                Error.error("The maximum number of Walls is " + 8.ToString(), "Walls", true);
+                Data.num_walls = Data.MAX_WALLS;
+                Error.error("The maximum number of Walls is " + Data.MAX_WALLS.ToString(), "Walls", Error.INFO);
             }
             tb_walls.Text = Data.num_walls.ToString();
         }
@@ -727,10 +726,10 @@ namespace RingWorld
         {
             // Each axis size is kept in 3..29, handled the same way for W, X, Y and Z (indices 0
             // to 3).
-            if (--Data.size[0] < 3)
+            if (--Data.size[0] < Data.MIN_SIZE)
             {
-                Data.size[0] = 3;  // smaller sizes are invalid
-                Error.error("The minimum size is " + 3.ToString(), "Size W", true);
+                Data.size[0] = Data.MIN_SIZE;  // smaller sizes are invalid
+                Error.error("The minimum size is " + Data.MIN_SIZE.ToString(), "Size W", Error.INFO);
             }
             tb_size_w.Text = Data.size[0].ToString();
         }
@@ -738,70 +737,70 @@ namespace RingWorld
         private void b_size_w_pos_Click(object sender, System.EventArgs e)
         {
             // For example, 29 and "+" gives 30, which is reset to 29 with an error shown.
-            if (++Data.size[0] > 29)
+            if (++Data.size[0] > Data.MAX_SIZE)
             {
-                Data.size[0] = 29;
-                Error.error("The maximum size is " + 29.ToString(), "Size W", true);
+                Data.size[0] = Data.MAX_SIZE;
+                Error.error("The maximum size is " + Data.MAX_SIZE.ToString(), "Size W", Error.INFO);
             }
             tb_size_w.Text = Data.size[0].ToString();
         }
 
         private void b_size_x_neg_Click(object sender, System.EventArgs e)
         {
-            if (--Data.size[1] < 3)
+            if (--Data.size[1] < Data.MIN_SIZE)
             {
-                Data.size[1] = 3;  // smaller sizes are invalid
-                Error.error("The minimum size is " + 3.ToString(), "Size X", true);
+                Data.size[1] = Data.MIN_SIZE;  // smaller sizes are invalid
+                Error.error("The minimum size is " + Data.MIN_SIZE.ToString(), "Size X", Error.INFO);
             }
             tb_size_x.Text = Data.size[1].ToString();
         }
 
         private void b_size_x_pos_Click(object sender, System.EventArgs e)
         {
-            if (++Data.size[1] > 29)
+            if (++Data.size[1] > Data.MAX_SIZE)
             {
-                Data.size[1] = 29;
-                Error.error("The maximum size is " + 29.ToString(), "Size X", true);
+                Data.size[1] = Data.MAX_SIZE;
+                Error.error("The maximum size is " + Data.MAX_SIZE.ToString(), "Size X", Error.INFO);
             }
             tb_size_x.Text = Data.size[1].ToString();
         }
 
         private void b_size_y_neg_Click(object sender, System.EventArgs e)
         {
-            if (--Data.size[2] < 3)
+            if (--Data.size[2] < Data.MIN_SIZE)
             {
-                Data.size[2] = 3;  // smaller sizes are invalid
-                Error.error("The minimum size is " + 3.ToString(), "Size Y", true);
+                Data.size[2] = Data.MIN_SIZE;  // smaller sizes are invalid
+                Error.error("The minimum size is " + Data.MIN_SIZE.ToString(), "Size Y", Error.INFO);
             }
             tb_size_y.Text = Data.size[2].ToString();
         }
 
         private void b_size_y_pos_Click(object sender, System.EventArgs e)
         {
-            if (++Data.size[2] > 29)
+            if (++Data.size[2] > Data.MAX_SIZE)
             {
-                Data.size[2] = 29;
-                Error.error("The maximum size is " + 29.ToString(), "Size Y", true);
+                Data.size[2] = Data.MAX_SIZE;
+                Error.error("The maximum size is " + Data.MAX_SIZE.ToString(), "Size Y", Error.INFO);
             }
             tb_size_y.Text = Data.size[2].ToString();
         }
 
         private void b_size_z_neg_Click(object sender, System.EventArgs e)
         {
-            if (--Data.size[3] < 3)
+            if (--Data.size[3] < Data.MIN_SIZE)
             {
-                Data.size[3] = 3;  // smaller sizes are invalid
-                Error.error("The minimum size is " + 3.ToString(), "Size Z", true);
+                Data.size[3] = Data.MIN_SIZE;  // smaller sizes are invalid
+                Error.error("The minimum size is " + Data.MIN_SIZE.ToString(), "Size Z", Error.INFO);
             }
             tb_size_z.Text = Data.size[3].ToString();
         }
 
         private void b_size_z_pos_Click(object sender, System.EventArgs e)
         {
-            if (++Data.size[3] > 29)
+            if (++Data.size[3] > Data.MAX_SIZE)
             {
-                Data.size[3] = 29;
-                Error.error("The maximum size is " + 29.ToString(), "Size Z", true);
+                Data.size[3] = Data.MAX_SIZE;
+                Error.error("The maximum size is " + Data.MAX_SIZE.ToString(), "Size Z", Error.INFO);
             }
             tb_size_z.Text = Data.size[3].ToString();
         }
