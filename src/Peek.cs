@@ -553,17 +553,17 @@ namespace RingWorld
          else
             lbl_visited.Text = "";
 
-         // 1 shows the jewel image, 2 the other item, and any other value clears the picture.
+         // A jewel or a hypersphere shows its picture, and any other value clears the picture.
          rr = Data.thing[peek_w, peek_x, peek_y, peek_z];
          tb_w.Text = peek_w.ToString();
          tb_x.Text = peek_x.ToString();
          tb_y.Text = peek_y.ToString();
          tb_z.Text = peek_z.ToString();
-         if ( 1 == rr )
+         if ( Data.JEWEL == rr )
          {
             pb_peek.Image = global::RingWorld.Properties.Resources.diamond3_64;
          }
-         else if ( 2 == rr )
+         else if ( Data.HYPERSPHERE == rr )
          {
             pb_peek.Image = global::RingWorld.Properties.Resources.GS_Clear64;
          }
@@ -578,35 +578,35 @@ namespace RingWorld
          rr = Data.wall[peek_w, peek_x, peek_y, peek_z];
 
          // color walls
-         if ( ( rr & 1 ) != 0 )
+         if ( ( rr & Data.WALL_W_NEG ) != 0 )
             pb_w_neg.BackColor = Color.Gray;
          else
             pb_w_neg.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 2 ) != 0 )
+         if ( ( rr & Data.WALL_W_POS ) != 0 )
             pb_w_pos.BackColor = Color.Gray;
          else
             pb_w_pos.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 4 ) != 0 )
+         if ( ( rr & Data.WALL_X_NEG ) != 0 )
             pb_x_neg.BackColor = Color.Gray;
          else
             pb_x_neg.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 8 ) != 0 )
+         if ( ( rr & Data.WALL_X_POS ) != 0 )
             pb_x_pos.BackColor = Color.Gray;
          else
             pb_x_pos.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 16 ) != 0 )
+         if ( ( rr & Data.WALL_Y_NEG ) != 0 )
             pb_y_neg.BackColor = Color.Gray;
          else
             pb_y_neg.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 32 ) != 0 )
+         if ( ( rr & Data.WALL_Y_POS ) != 0 )
             pb_y_pos.BackColor = Color.Gray;
          else
             pb_y_pos.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 64 ) != 0 )
+         if ( ( rr & Data.WALL_Z_NEG ) != 0 )
             pb_z_neg.BackColor = Color.Gray;
          else
             pb_z_neg.BackColor = Color.LightSkyBlue;
-         if ( ( rr & 128 ) != 0 )
+         if ( ( rr & Data.WALL_Z_POS ) != 0 )
             pb_z_pos.BackColor = Color.Gray;
          else
             pb_z_pos.BackColor = Color.LightSkyBlue;

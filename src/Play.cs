@@ -598,7 +598,7 @@ namespace RingWorld
       /// </summary>
       private static bool has_wall( int[] c, int dim, bool neg )
       {
-         return 0 != ( Data.wall[c[0], c[1], c[2], c[3]] & ( ( neg ? 1 : 2 ) << ( 2 * dim ) ) );
+         return 0 != ( Data.wall[c[0], c[1], c[2], c[3]] & ( ( neg ? Data.WALL_W_NEG : Data.WALL_W_POS ) << ( 2 * dim ) ) );
       }
 
       /// <summary>
