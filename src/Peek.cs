@@ -37,7 +37,7 @@ namespace RingWorld
       private PictureBox pb_x_neg;
       public CheckBox cb_lock_play;
       private Button btn_jewel;
-      private Button pb_help;
+      private Button btn_help;
       private Label lbl_visited;
 
       public int peek_w;
@@ -92,7 +92,7 @@ namespace RingWorld
          this.pb_x_neg = new PictureBox();
          this.cb_lock_play = new CheckBox();
          this.btn_jewel = new Button();
-         this.pb_help = new Button();
+         this.btn_help = new Button();
          this.lbl_visited = new Label();
          this.gb_peek_pos.SuspendLayout();
          ( (System.ComponentModel.ISupportInitialize) this.pb_peek ).BeginInit();
@@ -464,17 +464,17 @@ namespace RingWorld
          this.btn_jewel.UseVisualStyleBackColor = false;
          this.btn_jewel.Click += new EventHandler( this.btn_jewel_Click );
          //
-         // pb_help
+         // btn_help
          //
-         this.pb_help.BackColor = Color.Gainsboro;
-         this.pb_help.Font = new Font( "Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ( (byte) ( 0 ) ) );
-         this.pb_help.Location = new Point( 218, 183 );
-         this.pb_help.Name = "pb_help";
-         this.pb_help.Size = new Size( 64, 29 );
-         this.pb_help.TabIndex = 35;
-         this.pb_help.Text = "Help";
-         this.pb_help.UseVisualStyleBackColor = false;
-         this.pb_help.Click += new EventHandler( this.pb_help_Click );
+         this.btn_help.BackColor = Color.Gainsboro;
+         this.btn_help.Font = new Font( "Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ( (byte) ( 0 ) ) );
+         this.btn_help.Location = new Point( 218, 183 );
+         this.btn_help.Name = "btn_help";
+         this.btn_help.Size = new Size( 64, 29 );
+         this.btn_help.TabIndex = 35;
+         this.btn_help.Text = "Help";
+         this.btn_help.UseVisualStyleBackColor = false;
+         this.btn_help.Click += new EventHandler( this.btn_help_Click );
          //
          // lbl_visited
          //
@@ -493,7 +493,7 @@ namespace RingWorld
          this.BackColor = Color.LightSkyBlue;
          this.ClientSize = new Size( 446, 224 );
          this.ControlBox = false;
-         this.Controls.Add( this.pb_help );
+         this.Controls.Add( this.btn_help );
          this.Controls.Add( this.btn_jewel );
          this.Controls.Add( this.cb_lock_play );
          this.Controls.Add( this.gb_walls );
@@ -715,7 +715,7 @@ namespace RingWorld
          this.peek_show();
       }
 
-      private void pb_help_Click( object sender, System.EventArgs e )
+      private void btn_help_Click( object sender, System.EventArgs e )
       {
          // Help state 0 means not yet created, 1 shown, 2 hidden. A second click while shown does
          // nothing, and a hidden window is reused instead of being created again.

@@ -12,10 +12,10 @@ namespace RingWorld
         private Button btn_exit;
         private Label lbl_cylinder;
         private Label lbl_grid;
-        private PictureBox pictureBox3;
+        private PictureBox pb_grid;
         private PictureBox pb_torus_big;
         private Label lbl_torus2;
-        private PictureBox pictureBox1;
+        private PictureBox pb_cylinder;
         private Label lbl_torus1;
         private Label lbl_cube2;
         private PictureBox pb_cube;
@@ -60,13 +60,13 @@ namespace RingWorld
             this.lbl_scroll = new System.Windows.Forms.Label();
             this.pb_4d = new System.Windows.Forms.PictureBox();
             this.pb_cube = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pb_cylinder = new System.Windows.Forms.PictureBox();
+            this.pb_grid = new System.Windows.Forms.PictureBox();
             this.pb_torus_big = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.pb_4d)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_cube)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_cylinder)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_grid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_torus_big)).BeginInit();
             this.SuspendLayout();
             // 
@@ -262,23 +262,23 @@ namespace RingWorld
             this.pb_cube.TabIndex = 65;
             this.pb_cube.TabStop = false;
             // 
-            // pictureBox1
+            // pb_cylinder
             // 
-            this.pictureBox1.Image = global::RingWorld.Properties.Resources.cylinder;
-            this.pictureBox1.Location = new System.Drawing.Point(12, 359);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(223, 169);
-            this.pictureBox1.TabIndex = 61;
-            this.pictureBox1.TabStop = false;
+            this.pb_cylinder.Image = global::RingWorld.Properties.Resources.cylinder;
+            this.pb_cylinder.Location = new System.Drawing.Point(12, 359);
+            this.pb_cylinder.Name = "pb_cylinder";
+            this.pb_cylinder.Size = new System.Drawing.Size(223, 169);
+            this.pb_cylinder.TabIndex = 61;
+            this.pb_cylinder.TabStop = false;
             // 
-            // pictureBox3
+            // pb_grid
             // 
-            this.pictureBox3.Image = global::RingWorld.Properties.Resources.grid;
-            this.pictureBox3.Location = new System.Drawing.Point(12, 55);
-            this.pictureBox3.Name = "pictureBox3";
-            this.pictureBox3.Size = new System.Drawing.Size(241, 207);
-            this.pictureBox3.TabIndex = 58;
-            this.pictureBox3.TabStop = false;
+            this.pb_grid.Image = global::RingWorld.Properties.Resources.grid;
+            this.pb_grid.Location = new System.Drawing.Point(12, 55);
+            this.pb_grid.Name = "pb_grid";
+            this.pb_grid.Size = new System.Drawing.Size(241, 207);
+            this.pb_grid.TabIndex = 58;
+            this.pb_grid.TabStop = false;
             // 
             // pb_torus_big
             // 
@@ -311,10 +311,10 @@ namespace RingWorld
             this.Controls.Add(this.lbl_cube1);
             this.Controls.Add(this.lbl_learn5);
             this.Controls.Add(this.lbl_torus1);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pb_cylinder);
             this.Controls.Add(this.lbl_cylinder);
             this.Controls.Add(this.lbl_grid);
-            this.Controls.Add(this.pictureBox3);
+            this.Controls.Add(this.pb_grid);
             this.Controls.Add(this.pb_torus_big);
             this.Controls.Add(this.lbl_torus2);
             this.Controls.Add(this.btn_skip);
@@ -326,8 +326,8 @@ namespace RingWorld
             this.Text = "RingWorld - Introduction";
             ((System.ComponentModel.ISupportInitialize)(this.pb_4d)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_cube)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_cylinder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_grid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_torus_big)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

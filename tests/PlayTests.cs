@@ -222,26 +222,26 @@ namespace RingWorld.Tests
         {
             StartGame();
             Click(play, "btn_peek");
-            Click(Data.form_peek, "pb_help");
+            Click(Data.form_peek, "btn_help");
             PeekHelp help = Data.form_peek_help;
             Assert.IsTrue(help.Visible);
-            Click(Data.form_peek, "pb_help");
+            Click(Data.form_peek, "btn_help");
             Assert.AreSame(help, Data.form_peek_help);
             Click(help, "btn_close");
             Assert.IsFalse(help.Visible);
             Assert.AreEqual(2, Data.form_peek_help_state);
 
-            Click(Data.form_peek, "pb_help");
+            Click(Data.form_peek, "btn_help");
             Assert.IsTrue(help.Visible);
             Click(Data.form_peek, "btn_close");
             Assert.IsFalse(help.Visible);
             Assert.AreEqual(2, Data.form_peek_help_state);
 
             Click(play, "btn_peek");
-            Click(Data.form_peek, "pb_help");
+            Click(Data.form_peek, "btn_help");
             help.Close();
             Assert.AreEqual(2, Data.form_peek_help_state);
-            Click(Data.form_peek, "pb_help");
+            Click(Data.form_peek, "btn_help");
             Assert.IsTrue(help.Visible);
             Data.form_peek.Close();
             Assert.IsFalse(help.Visible);
@@ -264,7 +264,7 @@ namespace RingWorld.Tests
         {
             StartGame();
             Click(play, "btn_peek");
-            Click(Data.form_peek, "pb_help");
+            Click(Data.form_peek, "btn_help");
             play.Location = new Point(90, 80);
             Click(play, "btn_back");
             Assert.IsFalse(play.Visible);
