@@ -785,19 +785,12 @@ namespace RingWorld
 
       private void btn_back_Click( object sender, System.EventArgs e )
       {
-         // Peek and its help belong to this game, so they are hidden with it.
+         // Peek and its help belong to this game. Closing Peek runs its own Close, which hides
+         // both and marks them hidden.
          Point lastLocation = this.Location;
          this.Hide();
          if ( 1 == Data.form_peek_state )
-         {
-            Data.form_peek_state = 2;
-            Data.form_peek.Hide();
-         }
-         if ( 1 == Data.form_peek_help_state )
-         {
-            Data.form_peek_help_state = 2;
-            Data.form_peek_help.Hide();
-         }
+            Data.form_peek.Close();
          Data.form_param.Location = lastLocation;
          Data.form_param.Show();
       }
